@@ -1,7 +1,335 @@
+namespace CalendarSelectionRange
+{
+    public partial class App : global::Windows.UI.Xaml.Markup.IXamlMetadataProvider
+    {
+        private global::CalendarSelectionRange.CalendarSelectionRange_XamlTypeInfo.XamlTypeInfoProvider _provider;
+
+        private global::CalendarSelectionRange.CalendarSelectionRange_XamlTypeInfo.XamlTypeInfoProvider Provider
+        {
+            get
+            {
+                if (_provider == null)
+                {
+                    _provider = new global::CalendarSelectionRange.CalendarSelectionRange_XamlTypeInfo.XamlTypeInfoProvider();
+                }
+                return _provider;
+            }
+        }
+
+        public global::Windows.UI.Xaml.Markup.IXamlType GetXamlType(global::System.Type type)
+        {
+            return Provider.GetXamlTypeByType(type);
+        }
+
+        public global::Windows.UI.Xaml.Markup.IXamlType GetXamlType(string fullName)
+        {
+            return Provider.GetXamlTypeByName(fullName);
+        }
+    }
+}
+
 namespace CalendarSelectionRange.CalendarSelectionRange_XamlTypeInfo
 {
     partial class XamlTypeInfoProvider
     {
+        private object _cacheLock = new object();
+        private global::System.Collections.Generic.Dictionary<string, global::Windows.UI.Xaml.Markup.IXamlType> _xamlTypeCacheByName = new global::System.Collections.Generic.Dictionary<string, global::Windows.UI.Xaml.Markup.IXamlType>();
+        private global::System.Collections.Generic.Dictionary<global::System.Type, global::Windows.UI.Xaml.Markup.IXamlType> _xamlTypeCacheByType = new global::System.Collections.Generic.Dictionary<global::System.Type, global::Windows.UI.Xaml.Markup.IXamlType>();
+        private global::System.Collections.Generic.Dictionary<string, global::Windows.UI.Xaml.Markup.IXamlMember> _xamlMembers = new global::System.Collections.Generic.Dictionary<string, global::Windows.UI.Xaml.Markup.IXamlMember>();
+        private global::System.Collections.Generic.List<global::Windows.UI.Xaml.Markup.IXamlMetadataProvider> _otherProviders;
+
+        public global::Windows.UI.Xaml.Markup.IXamlType GetXamlTypeByType(global::System.Type type)
+        {
+            global::Windows.UI.Xaml.Markup.IXamlType xamlType = null;
+            if (type == null)
+            {
+                return null;
+            }
+            lock (_cacheLock)
+            {
+                if (!_xamlTypeCacheByType.TryGetValue(type, out xamlType))
+                {
+                    xamlType = CreateAndCacheXamlType(global::System.Array.IndexOf(_typeTable, type), () => CheckOtherMetadataProvidersForType(type));
+                }
+            }
+            return xamlType;
+        }
+
+        public global::Windows.UI.Xaml.Markup.IXamlType GetXamlTypeByName(string typeName)
+        {
+            global::Windows.UI.Xaml.Markup.IXamlType xamlType = null;
+            if (string.IsNullOrEmpty(typeName))
+            {
+                return null;
+            }
+            lock (_cacheLock)
+            {
+                if (!_xamlTypeCacheByName.TryGetValue(typeName, out xamlType))
+                {
+                    xamlType = CreateAndCacheXamlType(global::System.Array.IndexOf(_typeNameTable, typeName), () => CheckOtherMetadataProvidersForName(typeName));
+                }
+            }
+            return xamlType;
+        }
+
+        // A table type, unless it is missing or a return-type stub that a library provider can make constructible.
+        private global::Windows.UI.Xaml.Markup.IXamlType CreateAndCacheXamlType(int typeIndex, global::System.Func<global::Windows.UI.Xaml.Markup.IXamlType> checkOtherProviders)
+        {
+            global::Windows.UI.Xaml.Markup.IXamlType xamlType = typeIndex == -1 ? null : CreateXamlType(typeIndex);
+            var userXamlType = xamlType as global::CalendarSelectionRange.CalendarSelectionRange_XamlTypeInfo.XamlUserType;
+            if (xamlType == null || (userXamlType != null && userXamlType.IsReturnTypeStub && !userXamlType.IsLocalType))
+            {
+                global::Windows.UI.Xaml.Markup.IXamlType libXamlType = checkOtherProviders();
+                if (libXamlType != null && (libXamlType.IsConstructible || xamlType == null))
+                {
+                    xamlType = libXamlType;
+                }
+            }
+            if (xamlType != null)
+            {
+                _xamlTypeCacheByName[xamlType.FullName] = xamlType;
+                _xamlTypeCacheByType[xamlType.UnderlyingType] = xamlType;
+            }
+            return xamlType;
+        }
+
+        public global::Windows.UI.Xaml.Markup.IXamlMember GetMemberByLongName(string longMemberName)
+        {
+            global::Windows.UI.Xaml.Markup.IXamlMember xamlMember = null;
+            if (string.IsNullOrEmpty(longMemberName))
+            {
+                return null;
+            }
+            lock (_cacheLock)
+            {
+                if (!_xamlMembers.TryGetValue(longMemberName, out xamlMember))
+                {
+                    xamlMember = CreateXamlMember(longMemberName);
+                    if (xamlMember != null)
+                    {
+                        _xamlMembers.Add(longMemberName, xamlMember);
+                    }
+                }
+            }
+            return xamlMember;
+        }
+
+        string[] _typeNameTable = new string[] {
+            "Telerik.UI.Xaml.Controls.Input.RadCalendar",
+            "Telerik.UI.Xaml.Controls.RadControl",
+            "Windows.UI.Xaml.Controls.Control",
+            "System.Nullable`1<Telerik.UI.Xaml.Controls.Input.CalendarDateRange>",
+            "System.ValueType",
+            "Object",
+            "Telerik.UI.Xaml.Controls.Input.CalendarDisplayMode",
+            "System.Enum",
+            "Telerik.UI.Xaml.Controls.Input.CalendarSelectionMode",
+            "Telerik.UI.Xaml.Controls.Input.Calendar.CalendarCommandService",
+            "Telerik.UI.Xaml.Controls.Primitives.CommandServiceBase`1<Telerik.UI.Xaml.Controls.Input.RadCalendar>",
+            "Telerik.UI.Xaml.Controls.Primitives.ServiceBase`1<Telerik.UI.Xaml.Controls.Input.RadCalendar>",
+            "Telerik.UI.Xaml.Controls.Primitives.AttachableObject`1<Telerik.UI.Xaml.Controls.Input.RadCalendar>",
+            "Telerik.UI.Xaml.Controls.Primitives.RadDependencyObject",
+            "Windows.UI.Xaml.DependencyObject",
+            "Telerik.UI.Xaml.Controls.Primitives.CommandCollection`1<Telerik.UI.Xaml.Controls.Input.RadCalendar>",
+            "Telerik.UI.Xaml.Controls.Primitives.AttachableObjectCollection`2<Telerik.UI.Xaml.Controls.Input.RadCalendar, Telerik.UI.Xaml.Controls.Primitives.ControlCommandBase`1<Telerik.UI.Xaml.Controls.Input.RadCalendar>>",
+            "System.Collections.ObjectModel.ObservableCollection`1<Telerik.UI.Xaml.Controls.Primitives.ControlCommandBase`1<Telerik.UI.Xaml.Controls.Input.RadCalendar>>",
+            "System.Collections.ObjectModel.Collection`1<Telerik.UI.Xaml.Controls.Primitives.ControlCommandBase`1<Telerik.UI.Xaml.Controls.Input.RadCalendar>>",
+            "Telerik.UI.Xaml.Controls.Primitives.ControlCommandBase`1<Telerik.UI.Xaml.Controls.Input.RadCalendar>",
+            "System.DateTime",
+            "Telerik.Core.AppointmentSource",
+            "Telerik.UI.Xaml.Controls.Input.Calendar.AppointmentTemplateSelector",
+            "Windows.UI.Xaml.Controls.StyleSelector",
+            "Double",
+            "Windows.UI.Xaml.Media.Brush",
+            "Telerik.UI.Xaml.Controls.Primitives.GridLinesVisibility",
+            "Telerik.UI.Xaml.Controls.Input.CalendarCellStyle",
+            "Telerik.UI.Xaml.Controls.Input.Calendar.CalendarCellStyleSelector",
+            "Windows.UI.Xaml.DataTemplate",
+            "Telerik.UI.Xaml.Controls.Input.Calendar.CalendarCellStateSelector",
+            "Telerik.UI.Xaml.Controls.Input.Calendar.CalendarDayNameCellStyleSelector",
+            "Telerik.UI.Xaml.Controls.Input.Calendar.CalendarWeekNumberCellStyleSelector",
+            "Boolean",
+            "String",
+            "Windows.UI.Xaml.Visibility",
+            "Telerik.UI.Xaml.Controls.Input.CalendarDayNameFormat",
+            "Telerik.UI.Xaml.Controls.Input.MultiDayViewSettings",
+            "Windows.UI.Xaml.Style",
+            "Telerik.UI.Xaml.Controls.Input.Calendar.CalendarDateRangeCollection",
+            "CalendarSelectionRange.MainPage",
+            "Windows.UI.Xaml.Controls.Page",
+            "Windows.UI.Xaml.Controls.UserControl",
+            "Telerik.UI.Drawing.D2DResource",
+            "Telerik.UI.Drawing.D2DBrush",
+            "Telerik.UI.Drawing.D2DTextStyle",
+            "Telerik.UI.Drawing.FontWeightName",
+            "Windows.UI.Xaml.TextAlignment",
+            "Windows.UI.Text.FontStyle",
+            "Telerik.UI.Drawing.D2DShapeStyle",
+            "Telerik.UI.Drawing.D2DSolidColorBrush",
+            "Windows.UI.Color",
+            "Telerik.UI.Xaml.Controls.Chart.ChartAnnotationLabelDefinition",
+            "Telerik.UI.Xaml.Controls.Chart.ChartAnnotationLabelLocation",
+            "Windows.UI.Xaml.HorizontalAlignment",
+            "Windows.UI.Xaml.VerticalAlignment",
+            "Telerik.UI.Xaml.Controls.Chart.ChartPalette",
+            "Telerik.UI.Xaml.Controls.Chart.PaletteEntryCollection",
+            "System.Collections.Generic.List`1<Windows.UI.Xaml.Media.Brush>",
+            "Telerik.UI.Xaml.Controls.Data.HexView.AngledHexLayoutDefinition",
+            "Telerik.UI.Xaml.Controls.Data.HexView.HexLayoutDefinitionBase",
+            "Windows.UI.Xaml.Controls.Orientation",
+            "Telerik.UI.Xaml.Controls.Data.HexView.FlatLooseHexLayoutDefinition",
+            "Telerik.UI.Xaml.Controls.Data.HexView.FlatTightHexLayoutDefinition",
+            "Telerik.UI.Xaml.Controls.Input.HighlightStyle",
+            "Windows.UI.Xaml.Media.FontFamily",
+            "Telerik.UI.Xaml.Controls.Input.FontWeightName",
+            "Telerik.UI.Xaml.Controls.Input.Calendar.CalendarTimeRulerItemStyleSelector",
+            "Telerik.UI.Xaml.Controls.Primitives.RadRadialMenu",
+            "System.Collections.ObjectModel.ObservableCollection`1<Telerik.UI.Xaml.Controls.Primitives.RadialMenuItem>",
+            "System.Collections.ObjectModel.Collection`1<Telerik.UI.Xaml.Controls.Primitives.RadialMenuItem>",
+            "Telerik.UI.Xaml.Controls.Primitives.RadialMenuItem",
+            "System.Windows.Input.ICommand",
+            "Telerik.UI.Xaml.Controls.Primitives.RadialMenuCommandService",
+            "Telerik.UI.Xaml.Controls.Primitives.CommandServiceBase`1<Telerik.UI.Xaml.Controls.Primitives.RadRadialMenu>",
+            "Telerik.UI.Xaml.Controls.Primitives.ServiceBase`1<Telerik.UI.Xaml.Controls.Primitives.RadRadialMenu>",
+            "Telerik.UI.Xaml.Controls.Primitives.AttachableObject`1<Telerik.UI.Xaml.Controls.Primitives.RadRadialMenu>",
+            "Telerik.UI.Xaml.Controls.Primitives.CommandCollection`1<Telerik.UI.Xaml.Controls.Primitives.RadRadialMenu>",
+            "Telerik.UI.Xaml.Controls.Primitives.AttachableObjectCollection`2<Telerik.UI.Xaml.Controls.Primitives.RadRadialMenu, Telerik.UI.Xaml.Controls.Primitives.ControlCommandBase`1<Telerik.UI.Xaml.Controls.Primitives.RadRadialMenu>>",
+            "System.Collections.ObjectModel.ObservableCollection`1<Telerik.UI.Xaml.Controls.Primitives.ControlCommandBase`1<Telerik.UI.Xaml.Controls.Primitives.RadRadialMenu>>",
+            "System.Collections.ObjectModel.Collection`1<Telerik.UI.Xaml.Controls.Primitives.ControlCommandBase`1<Telerik.UI.Xaml.Controls.Primitives.RadRadialMenu>>",
+            "Telerik.UI.Xaml.Controls.Primitives.ControlCommandBase`1<Telerik.UI.Xaml.Controls.Primitives.RadRadialMenu>",
+            "Windows.UI.Xaml.FrameworkElement",
+            "Telerik.UI.Xaml.Controls.Primitives.RadialMenuTriggerBehavior",
+            "Telerik.UI.Xaml.Controls.Primitives.AttachableObject`1<Windows.UI.Xaml.FrameworkElement>",
+            "Telerik.UI.Xaml.Controls.Primitives.RadialMenuAttachTriggers",
+            "Telerik.UI.Xaml.Controls.Primitives.BusyIndicatorAnimationAdapter",
+            "Windows.UI.Xaml.Media.Animation.Storyboard",
+        };
+        global::System.Type[] _typeTable = new global::System.Type[] {
+            typeof(global::Telerik.UI.Xaml.Controls.Input.RadCalendar),
+            typeof(global::Telerik.UI.Xaml.Controls.RadControl),
+            typeof(global::Windows.UI.Xaml.Controls.Control),
+            typeof(global::System.Nullable<global::Telerik.UI.Xaml.Controls.Input.CalendarDateRange>),
+            typeof(global::System.ValueType),
+            typeof(global::System.Object),
+            typeof(global::Telerik.UI.Xaml.Controls.Input.CalendarDisplayMode),
+            typeof(global::System.Enum),
+            typeof(global::Telerik.UI.Xaml.Controls.Input.CalendarSelectionMode),
+            typeof(global::Telerik.UI.Xaml.Controls.Input.Calendar.CalendarCommandService),
+            typeof(global::Telerik.UI.Xaml.Controls.Primitives.CommandServiceBase<global::Telerik.UI.Xaml.Controls.Input.RadCalendar>),
+            typeof(global::Telerik.UI.Xaml.Controls.Primitives.ServiceBase<global::Telerik.UI.Xaml.Controls.Input.RadCalendar>),
+            typeof(global::Telerik.UI.Xaml.Controls.Primitives.AttachableObject<global::Telerik.UI.Xaml.Controls.Input.RadCalendar>),
+            typeof(global::Telerik.UI.Xaml.Controls.Primitives.RadDependencyObject),
+            typeof(global::Windows.UI.Xaml.DependencyObject),
+            typeof(global::Telerik.UI.Xaml.Controls.Primitives.CommandCollection<global::Telerik.UI.Xaml.Controls.Input.RadCalendar>),
+            typeof(global::Telerik.UI.Xaml.Controls.Primitives.AttachableObjectCollection<global::Telerik.UI.Xaml.Controls.Input.RadCalendar, global::Telerik.UI.Xaml.Controls.Primitives.ControlCommandBase<global::Telerik.UI.Xaml.Controls.Input.RadCalendar>>),
+            typeof(global::System.Collections.ObjectModel.ObservableCollection<global::Telerik.UI.Xaml.Controls.Primitives.ControlCommandBase<global::Telerik.UI.Xaml.Controls.Input.RadCalendar>>),
+            typeof(global::System.Collections.ObjectModel.Collection<global::Telerik.UI.Xaml.Controls.Primitives.ControlCommandBase<global::Telerik.UI.Xaml.Controls.Input.RadCalendar>>),
+            typeof(global::Telerik.UI.Xaml.Controls.Primitives.ControlCommandBase<global::Telerik.UI.Xaml.Controls.Input.RadCalendar>),
+            typeof(global::System.DateTime),
+            typeof(global::Telerik.Core.AppointmentSource),
+            typeof(global::Telerik.UI.Xaml.Controls.Input.Calendar.AppointmentTemplateSelector),
+            typeof(global::Windows.UI.Xaml.Controls.StyleSelector),
+            typeof(global::System.Double),
+            typeof(global::Windows.UI.Xaml.Media.Brush),
+            typeof(global::Telerik.UI.Xaml.Controls.Primitives.GridLinesVisibility),
+            typeof(global::Telerik.UI.Xaml.Controls.Input.CalendarCellStyle),
+            typeof(global::Telerik.UI.Xaml.Controls.Input.Calendar.CalendarCellStyleSelector),
+            typeof(global::Windows.UI.Xaml.DataTemplate),
+            typeof(global::Telerik.UI.Xaml.Controls.Input.Calendar.CalendarCellStateSelector),
+            typeof(global::Telerik.UI.Xaml.Controls.Input.Calendar.CalendarDayNameCellStyleSelector),
+            typeof(global::Telerik.UI.Xaml.Controls.Input.Calendar.CalendarWeekNumberCellStyleSelector),
+            typeof(global::System.Boolean),
+            typeof(global::System.String),
+            typeof(global::Windows.UI.Xaml.Visibility),
+            typeof(global::Telerik.UI.Xaml.Controls.Input.CalendarDayNameFormat),
+            typeof(global::Telerik.UI.Xaml.Controls.Input.MultiDayViewSettings),
+            typeof(global::Windows.UI.Xaml.Style),
+            typeof(global::Telerik.UI.Xaml.Controls.Input.Calendar.CalendarDateRangeCollection),
+            typeof(global::CalendarSelectionRange.MainPage),
+            typeof(global::Windows.UI.Xaml.Controls.Page),
+            typeof(global::Windows.UI.Xaml.Controls.UserControl),
+            typeof(global::Telerik.UI.Drawing.D2DResource),
+            typeof(global::Telerik.UI.Drawing.D2DBrush),
+            typeof(global::Telerik.UI.Drawing.D2DTextStyle),
+            typeof(global::Telerik.UI.Drawing.FontWeightName),
+            typeof(global::Windows.UI.Xaml.TextAlignment),
+            typeof(global::Windows.UI.Text.FontStyle),
+            typeof(global::Telerik.UI.Drawing.D2DShapeStyle),
+            typeof(global::Telerik.UI.Drawing.D2DSolidColorBrush),
+            typeof(global::Windows.UI.Color),
+            typeof(global::Telerik.UI.Xaml.Controls.Chart.ChartAnnotationLabelDefinition),
+            typeof(global::Telerik.UI.Xaml.Controls.Chart.ChartAnnotationLabelLocation),
+            typeof(global::Windows.UI.Xaml.HorizontalAlignment),
+            typeof(global::Windows.UI.Xaml.VerticalAlignment),
+            typeof(global::Telerik.UI.Xaml.Controls.Chart.ChartPalette),
+            typeof(global::Telerik.UI.Xaml.Controls.Chart.PaletteEntryCollection),
+            typeof(global::System.Collections.Generic.List<global::Windows.UI.Xaml.Media.Brush>),
+            typeof(global::Telerik.UI.Xaml.Controls.Data.HexView.AngledHexLayoutDefinition),
+            typeof(global::Telerik.UI.Xaml.Controls.Data.HexView.HexLayoutDefinitionBase),
+            typeof(global::Windows.UI.Xaml.Controls.Orientation),
+            typeof(global::Telerik.UI.Xaml.Controls.Data.HexView.FlatLooseHexLayoutDefinition),
+            typeof(global::Telerik.UI.Xaml.Controls.Data.HexView.FlatTightHexLayoutDefinition),
+            typeof(global::Telerik.UI.Xaml.Controls.Input.HighlightStyle),
+            typeof(global::Windows.UI.Xaml.Media.FontFamily),
+            typeof(global::Telerik.UI.Xaml.Controls.Input.FontWeightName),
+            typeof(global::Telerik.UI.Xaml.Controls.Input.Calendar.CalendarTimeRulerItemStyleSelector),
+            typeof(global::Telerik.UI.Xaml.Controls.Primitives.RadRadialMenu),
+            typeof(global::System.Collections.ObjectModel.ObservableCollection<global::Telerik.UI.Xaml.Controls.Primitives.RadialMenuItem>),
+            typeof(global::System.Collections.ObjectModel.Collection<global::Telerik.UI.Xaml.Controls.Primitives.RadialMenuItem>),
+            typeof(global::Telerik.UI.Xaml.Controls.Primitives.RadialMenuItem),
+            typeof(global::System.Windows.Input.ICommand),
+            typeof(global::Telerik.UI.Xaml.Controls.Primitives.RadialMenuCommandService),
+            typeof(global::Telerik.UI.Xaml.Controls.Primitives.CommandServiceBase<global::Telerik.UI.Xaml.Controls.Primitives.RadRadialMenu>),
+            typeof(global::Telerik.UI.Xaml.Controls.Primitives.ServiceBase<global::Telerik.UI.Xaml.Controls.Primitives.RadRadialMenu>),
+            typeof(global::Telerik.UI.Xaml.Controls.Primitives.AttachableObject<global::Telerik.UI.Xaml.Controls.Primitives.RadRadialMenu>),
+            typeof(global::Telerik.UI.Xaml.Controls.Primitives.CommandCollection<global::Telerik.UI.Xaml.Controls.Primitives.RadRadialMenu>),
+            typeof(global::Telerik.UI.Xaml.Controls.Primitives.AttachableObjectCollection<global::Telerik.UI.Xaml.Controls.Primitives.RadRadialMenu, global::Telerik.UI.Xaml.Controls.Primitives.ControlCommandBase<global::Telerik.UI.Xaml.Controls.Primitives.RadRadialMenu>>),
+            typeof(global::System.Collections.ObjectModel.ObservableCollection<global::Telerik.UI.Xaml.Controls.Primitives.ControlCommandBase<global::Telerik.UI.Xaml.Controls.Primitives.RadRadialMenu>>),
+            typeof(global::System.Collections.ObjectModel.Collection<global::Telerik.UI.Xaml.Controls.Primitives.ControlCommandBase<global::Telerik.UI.Xaml.Controls.Primitives.RadRadialMenu>>),
+            typeof(global::Telerik.UI.Xaml.Controls.Primitives.ControlCommandBase<global::Telerik.UI.Xaml.Controls.Primitives.RadRadialMenu>),
+            typeof(global::Windows.UI.Xaml.FrameworkElement),
+            typeof(global::Telerik.UI.Xaml.Controls.Primitives.RadialMenuTriggerBehavior),
+            typeof(global::Telerik.UI.Xaml.Controls.Primitives.AttachableObject<global::Windows.UI.Xaml.FrameworkElement>),
+            typeof(global::Telerik.UI.Xaml.Controls.Primitives.RadialMenuAttachTriggers),
+            typeof(global::Telerik.UI.Xaml.Controls.Primitives.BusyIndicatorAnimationAdapter),
+            typeof(global::Windows.UI.Xaml.Media.Animation.Storyboard),
+        };
+
+        private object Activate_0_RadCalendar() { return new global::Telerik.UI.Xaml.Controls.Input.RadCalendar(); }
+        private object Activate_17_ObservableCollection() { return new global::System.Collections.ObjectModel.ObservableCollection<global::Telerik.UI.Xaml.Controls.Primitives.ControlCommandBase<global::Telerik.UI.Xaml.Controls.Input.RadCalendar>>(); }
+        private object Activate_18_Collection() { return new global::System.Collections.ObjectModel.Collection<global::Telerik.UI.Xaml.Controls.Primitives.ControlCommandBase<global::Telerik.UI.Xaml.Controls.Input.RadCalendar>>(); }
+        private object Activate_27_CalendarCellStyle() { return new global::Telerik.UI.Xaml.Controls.Input.CalendarCellStyle(); }
+        private object Activate_40_MainPage() { return new global::CalendarSelectionRange.MainPage(); }
+        private object Activate_45_D2DTextStyle() { return new global::Telerik.UI.Drawing.D2DTextStyle(); }
+        private object Activate_49_D2DShapeStyle() { return new global::Telerik.UI.Drawing.D2DShapeStyle(); }
+        private object Activate_50_D2DSolidColorBrush() { return new global::Telerik.UI.Drawing.D2DSolidColorBrush(); }
+        private object Activate_52_ChartAnnotationLabelDefinition() { return new global::Telerik.UI.Xaml.Controls.Chart.ChartAnnotationLabelDefinition(); }
+        private object Activate_56_ChartPalette() { return new global::Telerik.UI.Xaml.Controls.Chart.ChartPalette(); }
+        private object Activate_57_PaletteEntryCollection() { return new global::Telerik.UI.Xaml.Controls.Chart.PaletteEntryCollection(); }
+        private object Activate_59_AngledHexLayoutDefinition() { return new global::Telerik.UI.Xaml.Controls.Data.HexView.AngledHexLayoutDefinition(); }
+        private object Activate_62_FlatLooseHexLayoutDefinition() { return new global::Telerik.UI.Xaml.Controls.Data.HexView.FlatLooseHexLayoutDefinition(); }
+        private object Activate_63_FlatTightHexLayoutDefinition() { return new global::Telerik.UI.Xaml.Controls.Data.HexView.FlatTightHexLayoutDefinition(); }
+        private object Activate_64_HighlightStyle() { return new global::Telerik.UI.Xaml.Controls.Input.HighlightStyle(); }
+        private object Activate_67_CalendarTimeRulerItemStyleSelector() { return new global::Telerik.UI.Xaml.Controls.Input.Calendar.CalendarTimeRulerItemStyleSelector(); }
+        private object Activate_68_RadRadialMenu() { return new global::Telerik.UI.Xaml.Controls.Primitives.RadRadialMenu(); }
+        private object Activate_70_Collection() { return new global::System.Collections.ObjectModel.Collection<global::Telerik.UI.Xaml.Controls.Primitives.RadialMenuItem>(); }
+        private object Activate_71_RadialMenuItem() { return new global::Telerik.UI.Xaml.Controls.Primitives.RadialMenuItem(); }
+        private object Activate_79_ObservableCollection() { return new global::System.Collections.ObjectModel.ObservableCollection<global::Telerik.UI.Xaml.Controls.Primitives.ControlCommandBase<global::Telerik.UI.Xaml.Controls.Primitives.RadRadialMenu>>(); }
+        private object Activate_80_Collection() { return new global::System.Collections.ObjectModel.Collection<global::Telerik.UI.Xaml.Controls.Primitives.ControlCommandBase<global::Telerik.UI.Xaml.Controls.Primitives.RadRadialMenu>>(); }
+        private object Activate_83_RadialMenuTriggerBehavior() { return new global::Telerik.UI.Xaml.Controls.Primitives.RadialMenuTriggerBehavior(); }
+        private object Activate_86_BusyIndicatorAnimationAdapter() { return new global::Telerik.UI.Xaml.Controls.Primitives.BusyIndicatorAnimationAdapter(); }
+        private void VectorAdd_15_CommandCollection(object instance, object item) { ((global::System.Collections.Generic.ICollection<global::Telerik.UI.Xaml.Controls.Primitives.ControlCommandBase<global::Telerik.UI.Xaml.Controls.Input.RadCalendar>>)instance).Add((global::Telerik.UI.Xaml.Controls.Primitives.ControlCommandBase<global::Telerik.UI.Xaml.Controls.Input.RadCalendar>)item); }
+        private void VectorAdd_16_AttachableObjectCollection(object instance, object item) { ((global::System.Collections.Generic.ICollection<global::Telerik.UI.Xaml.Controls.Primitives.ControlCommandBase<global::Telerik.UI.Xaml.Controls.Input.RadCalendar>>)instance).Add((global::Telerik.UI.Xaml.Controls.Primitives.ControlCommandBase<global::Telerik.UI.Xaml.Controls.Input.RadCalendar>)item); }
+        private void VectorAdd_17_ObservableCollection(object instance, object item) { ((global::System.Collections.Generic.ICollection<global::Telerik.UI.Xaml.Controls.Primitives.ControlCommandBase<global::Telerik.UI.Xaml.Controls.Input.RadCalendar>>)instance).Add((global::Telerik.UI.Xaml.Controls.Primitives.ControlCommandBase<global::Telerik.UI.Xaml.Controls.Input.RadCalendar>)item); }
+        private void VectorAdd_18_Collection(object instance, object item) { ((global::System.Collections.Generic.ICollection<global::Telerik.UI.Xaml.Controls.Primitives.ControlCommandBase<global::Telerik.UI.Xaml.Controls.Input.RadCalendar>>)instance).Add((global::Telerik.UI.Xaml.Controls.Primitives.ControlCommandBase<global::Telerik.UI.Xaml.Controls.Input.RadCalendar>)item); }
+        private void VectorAdd_58_List(object instance, object item) { ((global::System.Collections.Generic.ICollection<global::Windows.UI.Xaml.Media.Brush>)instance).Add((global::Windows.UI.Xaml.Media.Brush)item); }
+        private void VectorAdd_69_ObservableCollection(object instance, object item) { ((global::System.Collections.Generic.ICollection<global::Telerik.UI.Xaml.Controls.Primitives.RadialMenuItem>)instance).Add((global::Telerik.UI.Xaml.Controls.Primitives.RadialMenuItem)item); }
+        private void VectorAdd_70_Collection(object instance, object item) { ((global::System.Collections.Generic.ICollection<global::Telerik.UI.Xaml.Controls.Primitives.RadialMenuItem>)instance).Add((global::Telerik.UI.Xaml.Controls.Primitives.RadialMenuItem)item); }
+        private void VectorAdd_77_CommandCollection(object instance, object item) { ((global::System.Collections.Generic.ICollection<global::Telerik.UI.Xaml.Controls.Primitives.ControlCommandBase<global::Telerik.UI.Xaml.Controls.Primitives.RadRadialMenu>>)instance).Add((global::Telerik.UI.Xaml.Controls.Primitives.ControlCommandBase<global::Telerik.UI.Xaml.Controls.Primitives.RadRadialMenu>)item); }
+        private void VectorAdd_78_AttachableObjectCollection(object instance, object item) { ((global::System.Collections.Generic.ICollection<global::Telerik.UI.Xaml.Controls.Primitives.ControlCommandBase<global::Telerik.UI.Xaml.Controls.Primitives.RadRadialMenu>>)instance).Add((global::Telerik.UI.Xaml.Controls.Primitives.ControlCommandBase<global::Telerik.UI.Xaml.Controls.Primitives.RadRadialMenu>)item); }
+        private void VectorAdd_79_ObservableCollection(object instance, object item) { ((global::System.Collections.Generic.ICollection<global::Telerik.UI.Xaml.Controls.Primitives.ControlCommandBase<global::Telerik.UI.Xaml.Controls.Primitives.RadRadialMenu>>)instance).Add((global::Telerik.UI.Xaml.Controls.Primitives.ControlCommandBase<global::Telerik.UI.Xaml.Controls.Primitives.RadRadialMenu>)item); }
+        private void VectorAdd_80_Collection(object instance, object item) { ((global::System.Collections.Generic.ICollection<global::Telerik.UI.Xaml.Controls.Primitives.ControlCommandBase<global::Telerik.UI.Xaml.Controls.Primitives.RadRadialMenu>>)instance).Add((global::Telerik.UI.Xaml.Controls.Primitives.ControlCommandBase<global::Telerik.UI.Xaml.Controls.Primitives.RadRadialMenu>)item); }
+
         private global::Windows.UI.Xaml.Markup.IXamlType CreateXamlType(int typeIndex)
         {
             global::Windows.UI.Xaml.Markup.IXamlType xamlType = null;
@@ -879,6 +1207,145 @@ namespace CalendarSelectionRange.CalendarSelectionRange_XamlTypeInfo
                 }
                 return _otherProviders;
             }
+        }
+    }
+
+    internal delegate object Activator();
+    internal delegate void AddToCollection(object instance, object item);
+    internal delegate object Getter(object instance);
+    internal delegate void Setter(object instance, object value);
+
+    internal partial class XamlSystemBaseType : global::Windows.UI.Xaml.Markup.IXamlType
+    {
+        string _fullName;
+        global::System.Type _underlyingType;
+
+        public XamlSystemBaseType(string fullName, global::System.Type underlyingType)
+        {
+            _fullName = fullName;
+            _underlyingType = underlyingType;
+        }
+
+        public string FullName { get { return _fullName; } }
+
+        public global::System.Type UnderlyingType { get { return _underlyingType; } }
+
+        // The framework knows its own types: what it asks of the app's types alone is left unimplemented here.
+        virtual public global::Windows.UI.Xaml.Markup.IXamlType BaseType { get { throw new global::System.NotImplementedException(); } }
+        virtual public global::Windows.UI.Xaml.Markup.IXamlMember ContentProperty { get { throw new global::System.NotImplementedException(); } }
+        virtual public bool IsConstructible { get { throw new global::System.NotImplementedException(); } }
+        virtual public object ActivateInstance() { throw new global::System.NotImplementedException(); }
+        virtual public void AddToVector(object instance, object value) { throw new global::System.NotImplementedException(); }
+        virtual public object CreateFromString(string input) { throw new global::System.NotImplementedException(); }
+        virtual public global::Windows.UI.Xaml.Markup.IXamlMember GetMember(string name) { throw new global::System.NotImplementedException(); }
+    }
+
+    internal partial class XamlUserType : global::CalendarSelectionRange.CalendarSelectionRange_XamlTypeInfo.XamlSystemBaseType
+    {
+        global::CalendarSelectionRange.CalendarSelectionRange_XamlTypeInfo.XamlTypeInfoProvider _provider;
+        global::Windows.UI.Xaml.Markup.IXamlType _baseType;
+        string _contentPropertyName;
+        global::System.Collections.Generic.Dictionary<string, string> _memberNames = new global::System.Collections.Generic.Dictionary<string, string>();
+        global::System.Collections.Generic.Dictionary<string, object> _enumValues;
+
+        public XamlUserType(global::CalendarSelectionRange.CalendarSelectionRange_XamlTypeInfo.XamlTypeInfoProvider provider, string fullName, global::System.Type fullType, global::Windows.UI.Xaml.Markup.IXamlType baseType)
+            : base(fullName, fullType)
+        {
+            _provider = provider;
+            _baseType = baseType;
+        }
+
+        override public global::Windows.UI.Xaml.Markup.IXamlType BaseType { get { return _baseType; } }
+        override public global::Windows.UI.Xaml.Markup.IXamlMember ContentProperty { get { return _provider.GetMemberByLongName(_contentPropertyName); } }
+        override public bool IsConstructible { get { return Activator != null; } }
+        override public object ActivateInstance() { return Activator(); }
+        override public void AddToVector(object instance, object value) { CollectionAdd(instance, value); }
+
+        override public global::Windows.UI.Xaml.Markup.IXamlMember GetMember(string name)
+        {
+            string longName;
+            return _memberNames.TryGetValue(name, out longName) ? _provider.GetMemberByLongName(longName) : null;
+        }
+
+        // An enum value by name in any case, or by number; values joined by commas are ORed.
+        override public object CreateFromString(string input)
+        {
+            if (_enumValues == null)
+            {
+                throw new global::System.ArgumentException(input, FullName);
+            }
+            long value = 0;
+            foreach (string part in input.Split(','))
+            {
+                object partValue;
+                long number;
+                if (_enumValues.TryGetValue(part.Trim(), out partValue))
+                {
+                    value |= global::System.Convert.ToInt64(partValue);
+                }
+                else if (long.TryParse(part, out number))
+                {
+                    value |= number;
+                }
+                else
+                {
+                    throw new global::System.ArgumentException(input, FullName);
+                }
+            }
+            return global::System.Enum.ToObject(UnderlyingType, value);
+        }
+
+        public global::CalendarSelectionRange.CalendarSelectionRange_XamlTypeInfo.Activator Activator { get; set; }
+        public global::CalendarSelectionRange.CalendarSelectionRange_XamlTypeInfo.AddToCollection CollectionAdd { get; set; }
+        public bool IsReturnTypeStub { get; private set; }
+        public bool IsLocalType { get; private set; }
+        public bool IsBindable { get; private set; }
+
+        public void SetContentPropertyName(string contentPropertyName) { _contentPropertyName = contentPropertyName; }
+        public void SetIsReturnTypeStub() { IsReturnTypeStub = true; }
+        public void SetIsLocalType() { IsLocalType = true; }
+        public void SetIsBindable() { IsBindable = true; }
+        public void AddMemberName(string shortName) { _memberNames.Add(shortName, FullName + "." + shortName); }
+
+        public void AddEnumValue(string name, object value)
+        {
+            if (_enumValues == null)
+            {
+                _enumValues = new global::System.Collections.Generic.Dictionary<string, object>(global::System.StringComparer.OrdinalIgnoreCase);
+            }
+            _enumValues.Add(name, value);
+        }
+    }
+
+    internal partial class XamlMember : global::Windows.UI.Xaml.Markup.IXamlMember
+    {
+        global::CalendarSelectionRange.CalendarSelectionRange_XamlTypeInfo.XamlTypeInfoProvider _provider;
+        string _name;
+        string _typeName;
+        global::CalendarSelectionRange.CalendarSelectionRange_XamlTypeInfo.Getter _getter;
+        global::CalendarSelectionRange.CalendarSelectionRange_XamlTypeInfo.Setter _setter;
+
+        public XamlMember(global::CalendarSelectionRange.CalendarSelectionRange_XamlTypeInfo.XamlTypeInfoProvider provider, string name, string typeName, global::CalendarSelectionRange.CalendarSelectionRange_XamlTypeInfo.Getter getter, global::CalendarSelectionRange.CalendarSelectionRange_XamlTypeInfo.Setter setter = null)
+        {
+            _provider = provider;
+            _name = name;
+            _typeName = typeName;
+            _getter = getter;
+            _setter = setter;
+        }
+
+        public string Name { get { return _name; } }
+        public global::Windows.UI.Xaml.Markup.IXamlType Type { get { return _provider.GetXamlTypeByName(_typeName); } }
+        public bool IsReadOnly { get { return _setter == null; } }
+        public object GetValue(object instance) { return _getter(instance); }
+
+        public void SetValue(object instance, object value)
+        {
+            if (_setter == null)
+            {
+                throw new global::System.InvalidOperationException("SetValue");
+            }
+            _setter(instance, value);
         }
     }
 }

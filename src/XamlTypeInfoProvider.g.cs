@@ -638,5 +638,130 @@ namespace CalendarSelectionRange.CalendarSelectionRange_XamlTypeInfo
             var that = (global::Telerik.UI.Drawing.D2DTextStyle)instance;
             return that.FontSize;
         }
+        void set_55_D2DTextStyle_FontSize(object instance, object Value)
+        {
+            var that = (global::Telerik.UI.Drawing.D2DTextStyle)instance;
+            that.FontSize = (global::System.Double)Value;
+        }
+
+        private IXamlMember CreateXamlMember(string longMemberName)
+        {
+            switch (longMemberName)
+            {
+            case "Telerik.UI.Xaml.Controls.Input.RadCalendar.SelectedDateRange":
+                return new XamlMember(this, "SelectedDateRange", "System.Nullable`1<Telerik.UI.Xaml.Controls.Input.CalendarDateRange>", get_0_RadCalendar_SelectedDateRange, set_0_RadCalendar_SelectedDateRange);
+            case "Telerik.UI.Xaml.Controls.Input.RadCalendar.DisplayMode":
+                return new XamlMember(this, "DisplayMode", "Telerik.UI.Xaml.Controls.Input.CalendarDisplayMode", get_1_RadCalendar_DisplayMode, set_1_RadCalendar_DisplayMode);
+            case "Telerik.UI.Xaml.Controls.Input.RadCalendar.SelectionMode":
+                return new XamlMember(this, "SelectionMode", "Telerik.UI.Xaml.Controls.Input.CalendarSelectionMode", get_2_RadCalendar_SelectionMode, set_2_RadCalendar_SelectionMode);
+            case "Telerik.UI.Xaml.Controls.Input.RadCalendar.CommandService":
+                return new XamlMember(this, "CommandService", "Telerik.UI.Xaml.Controls.Input.Calendar.CalendarCommandService", get_3_RadCalendar_CommandService);
+            case "Telerik.UI.Xaml.Controls.Input.RadCalendar.Commands":
+                return new XamlMember(this, "Commands", "Telerik.UI.Xaml.Controls.Primitives.CommandCollection`1<Telerik.UI.Xaml.Controls.Input.RadCalendar>", get_4_RadCalendar_Commands);
+            case "Telerik.UI.Xaml.Controls.Primitives.AttachableObject`1<Telerik.UI.Xaml.Controls.Input.RadCalendar>.Owner":
+                return new XamlMember(this, "Owner", "Telerik.UI.Xaml.Controls.Input.RadCalendar", get_5_AttachableObject_Owner);
+            case "Telerik.UI.Xaml.Controls.Input.RadCalendar.DisplayDateStart":
+                return new XamlMember(this, "DisplayDateStart", "System.DateTime", get_6_RadCalendar_DisplayDateStart, set_6_RadCalendar_DisplayDateStart);
+            case "Telerik.UI.Xaml.Controls.Input.RadCalendar.AppointmentSource":
+                return new XamlMember(this, "AppointmentSource", "Telerik.Core.AppointmentSource", get_7_RadCalendar_AppointmentSource, set_7_RadCalendar_AppointmentSource);
+            case "Telerik.UI.Xaml.Controls.Input.RadCalendar.AppointmentTemplateSelector":
+                return new XamlMember(this, "AppointmentTemplateSelector", "Telerik.UI.Xaml.Controls.Input.Calendar.AppointmentTemplateSelector", get_8_RadCalendar_AppointmentTemplateSelector, set_8_RadCalendar_AppointmentTemplateSelector);
+            case "Telerik.UI.Xaml.Controls.Input.RadCalendar.AppointmentHeaderTemplateSelector":
+                return new XamlMember(this, "AppointmentHeaderTemplateSelector", "Telerik.UI.Xaml.Controls.Input.Calendar.AppointmentTemplateSelector", get_9_RadCalendar_AppointmentHeaderTemplateSelector, set_9_RadCalendar_AppointmentHeaderTemplateSelector);
+            case "Telerik.UI.Xaml.Controls.Input.RadCalendar.AppointmentStyleSelector":
+                return new XamlMember(this, "AppointmentStyleSelector", "Windows.UI.Xaml.Controls.StyleSelector", get_10_RadCalendar_AppointmentStyleSelector, set_10_RadCalendar_AppointmentStyleSelector);
+            case "Telerik.UI.Xaml.Controls.Input.RadCalendar.DisplayDateEnd":
+                return new XamlMember(this, "DisplayDateEnd", "System.DateTime", get_11_RadCalendar_DisplayDateEnd, set_11_RadCalendar_DisplayDateEnd);
+            case "Telerik.UI.Xaml.Controls.Input.RadCalendar.DisplayDate":
+                return new XamlMember(this, "DisplayDate", "System.DateTime", get_12_RadCalendar_DisplayDate, set_12_RadCalendar_DisplayDate);
+            case "Telerik.UI.Xaml.Controls.Input.RadCalendar.GridLinesThickness":
+                return new XamlMember(this, "GridLinesThickness", "Double", get_13_RadCalendar_GridLinesThickness, set_13_RadCalendar_GridLinesThickness);
+            case "Telerik.UI.Xaml.Controls.Input.RadCalendar.GridLinesBrush":
+                return new XamlMember(this, "GridLinesBrush", "Windows.UI.Xaml.Media.Brush", get_14_RadCalendar_GridLinesBrush, set_14_RadCalendar_GridLinesBrush);
+            case "Telerik.UI.Xaml.Controls.Input.RadCalendar.GridLinesVisibility":
+                return new XamlMember(this, "GridLinesVisibility", "Telerik.UI.Xaml.Controls.Primitives.GridLinesVisibility", get_15_RadCalendar_GridLinesVisibility, set_15_RadCalendar_GridLinesVisibility);
+            case "Telerik.UI.Xaml.Controls.Input.RadCalendar.PointerOverCellStyle":
+                return new XamlMember(this, "PointerOverCellStyle", "Telerik.UI.Xaml.Controls.Input.CalendarCellStyle", get_16_RadCalendar_PointerOverCellStyle, set_16_RadCalendar_PointerOverCellStyle);
+            case "Telerik.UI.Xaml.Controls.Input.RadCalendar.NormalCellStyle":
+                return new XamlMember(this, "NormalCellStyle", "Telerik.UI.Xaml.Controls.Input.CalendarCellStyle", get_17_RadCalendar_NormalCellStyle, set_17_RadCalendar_NormalCellStyle);
+            case "Telerik.UI.Xaml.Controls.Input.RadCalendar.AnotherViewCellStyle":
+                return new XamlMember(this, "AnotherViewCellStyle", "Telerik.UI.Xaml.Controls.Input.CalendarCellStyle", get_18_RadCalendar_AnotherViewCellStyle, set_18_RadCalendar_AnotherViewCellStyle);
+            case "Telerik.UI.Xaml.Controls.Input.RadCalendar.BlackoutCellStyle":
+                return new XamlMember(this, "BlackoutCellStyle", "Telerik.UI.Xaml.Controls.Input.CalendarCellStyle", get_19_RadCalendar_BlackoutCellStyle, set_19_RadCalendar_BlackoutCellStyle);
+            case "Telerik.UI.Xaml.Controls.Input.RadCalendar.SelectedCellStyle":
+                return new XamlMember(this, "SelectedCellStyle", "Telerik.UI.Xaml.Controls.Input.CalendarCellStyle", get_20_RadCalendar_SelectedCellStyle, set_20_RadCalendar_SelectedCellStyle);
+            case "Telerik.UI.Xaml.Controls.Input.RadCalendar.HighlightedCellStyle":
+                return new XamlMember(this, "HighlightedCellStyle", "Telerik.UI.Xaml.Controls.Input.CalendarCellStyle", get_21_RadCalendar_HighlightedCellStyle, set_21_RadCalendar_HighlightedCellStyle);
+            case "Telerik.UI.Xaml.Controls.Input.RadCalendar.CurrentCellStyle":
+                return new XamlMember(this, "CurrentCellStyle", "Telerik.UI.Xaml.Controls.Input.CalendarCellStyle", get_22_RadCalendar_CurrentCellStyle, set_22_RadCalendar_CurrentCellStyle);
+            case "Telerik.UI.Xaml.Controls.Input.RadCalendar.DayNameCellStyle":
+                return new XamlMember(this, "DayNameCellStyle", "Telerik.UI.Xaml.Controls.Input.CalendarCellStyle", get_23_RadCalendar_DayNameCellStyle, set_23_RadCalendar_DayNameCellStyle);
+            case "Telerik.UI.Xaml.Controls.Input.RadCalendar.WeekNumberCellStyle":
+                return new XamlMember(this, "WeekNumberCellStyle", "Telerik.UI.Xaml.Controls.Input.CalendarCellStyle", get_24_RadCalendar_WeekNumberCellStyle, set_24_RadCalendar_WeekNumberCellStyle);
+            case "Telerik.UI.Xaml.Controls.Input.RadCalendar.CellStyleSelector":
+                return new XamlMember(this, "CellStyleSelector", "Telerik.UI.Xaml.Controls.Input.Calendar.CalendarCellStyleSelector", get_25_RadCalendar_CellStyleSelector, set_25_RadCalendar_CellStyleSelector);
+            case "Telerik.UI.Xaml.Controls.Input.RadCalendar.HeaderContentTemplate":
+                return new XamlMember(this, "HeaderContentTemplate", "Windows.UI.Xaml.DataTemplate", get_26_RadCalendar_HeaderContentTemplate, set_26_RadCalendar_HeaderContentTemplate);
+            case "Telerik.UI.Xaml.Controls.Input.RadCalendar.HeaderContent":
+                return new XamlMember(this, "HeaderContent", "Object", get_27_RadCalendar_HeaderContent, set_27_RadCalendar_HeaderContent);
+            case "Telerik.UI.Xaml.Controls.Input.RadCalendar.CellStateSelector":
+                return new XamlMember(this, "CellStateSelector", "Telerik.UI.Xaml.Controls.Input.Calendar.CalendarCellStateSelector", get_28_RadCalendar_CellStateSelector, set_28_RadCalendar_CellStateSelector);
+            case "Telerik.UI.Xaml.Controls.Input.RadCalendar.DayNameCellStyleSelector":
+                return new XamlMember(this, "DayNameCellStyleSelector", "Telerik.UI.Xaml.Controls.Input.Calendar.CalendarDayNameCellStyleSelector", get_29_RadCalendar_DayNameCellStyleSelector, set_29_RadCalendar_DayNameCellStyleSelector);
+            case "Telerik.UI.Xaml.Controls.Input.RadCalendar.WeekNumberCellStyleSelector":
+                return new XamlMember(this, "WeekNumberCellStyleSelector", "Telerik.UI.Xaml.Controls.Input.Calendar.CalendarWeekNumberCellStyleSelector", get_30_RadCalendar_WeekNumberCellStyleSelector, set_30_RadCalendar_WeekNumberCellStyleSelector);
+            case "Telerik.UI.Xaml.Controls.Input.RadCalendar.IsTodayHighlighted":
+                return new XamlMember(this, "IsTodayHighlighted", "Boolean", get_31_RadCalendar_IsTodayHighlighted, set_31_RadCalendar_IsTodayHighlighted);
+            case "Telerik.UI.Xaml.Controls.Input.RadCalendar.MonthViewHeaderFormat":
+                return new XamlMember(this, "MonthViewHeaderFormat", "String", get_32_RadCalendar_MonthViewHeaderFormat, set_32_RadCalendar_MonthViewHeaderFormat);
+            case "Telerik.UI.Xaml.Controls.Input.RadCalendar.YearViewHeaderFormat":
+                return new XamlMember(this, "YearViewHeaderFormat", "String", get_33_RadCalendar_YearViewHeaderFormat, set_33_RadCalendar_YearViewHeaderFormat);
+            case "Telerik.UI.Xaml.Controls.Input.RadCalendar.DecadeViewHeaderFormat":
+                return new XamlMember(this, "DecadeViewHeaderFormat", "String", get_34_RadCalendar_DecadeViewHeaderFormat, set_34_RadCalendar_DecadeViewHeaderFormat);
+            case "Telerik.UI.Xaml.Controls.Input.RadCalendar.CenturyViewHeaderFormat":
+                return new XamlMember(this, "CenturyViewHeaderFormat", "String", get_35_RadCalendar_CenturyViewHeaderFormat, set_35_RadCalendar_CenturyViewHeaderFormat);
+            case "Telerik.UI.Xaml.Controls.Input.RadCalendar.MonthViewCellFormat":
+                return new XamlMember(this, "MonthViewCellFormat", "String", get_36_RadCalendar_MonthViewCellFormat, set_36_RadCalendar_MonthViewCellFormat);
+            case "Telerik.UI.Xaml.Controls.Input.RadCalendar.YearViewCellFormat":
+                return new XamlMember(this, "YearViewCellFormat", "String", get_37_RadCalendar_YearViewCellFormat, set_37_RadCalendar_YearViewCellFormat);
+            case "Telerik.UI.Xaml.Controls.Input.RadCalendar.DecadeViewCellFormat":
+                return new XamlMember(this, "DecadeViewCellFormat", "String", get_38_RadCalendar_DecadeViewCellFormat, set_38_RadCalendar_DecadeViewCellFormat);
+            case "Telerik.UI.Xaml.Controls.Input.RadCalendar.CenturyViewCellFormat":
+                return new XamlMember(this, "CenturyViewCellFormat", "String", get_39_RadCalendar_CenturyViewCellFormat, set_39_RadCalendar_CenturyViewCellFormat);
+            case "Telerik.UI.Xaml.Controls.Input.RadCalendar.DayNamesVisibility":
+                return new XamlMember(this, "DayNamesVisibility", "Windows.UI.Xaml.Visibility", get_40_RadCalendar_DayNamesVisibility, set_40_RadCalendar_DayNamesVisibility);
+            case "Telerik.UI.Xaml.Controls.Input.RadCalendar.NavigationArrowsVisibility":
+                return new XamlMember(this, "NavigationArrowsVisibility", "Windows.UI.Xaml.Visibility", get_41_RadCalendar_NavigationArrowsVisibility, set_41_RadCalendar_NavigationArrowsVisibility);
+            case "Telerik.UI.Xaml.Controls.Input.RadCalendar.WeekNumbersVisibility":
+                return new XamlMember(this, "WeekNumbersVisibility", "Windows.UI.Xaml.Visibility", get_42_RadCalendar_WeekNumbersVisibility, set_42_RadCalendar_WeekNumbersVisibility);
+            case "Telerik.UI.Xaml.Controls.Input.RadCalendar.DayNameFormat":
+                return new XamlMember(this, "DayNameFormat", "Telerik.UI.Xaml.Controls.Input.CalendarDayNameFormat", get_43_RadCalendar_DayNameFormat, set_43_RadCalendar_DayNameFormat);
+            case "Telerik.UI.Xaml.Controls.Input.RadCalendar.WeekNumberFormat":
+                return new XamlMember(this, "WeekNumberFormat", "String", get_44_RadCalendar_WeekNumberFormat, set_44_RadCalendar_WeekNumberFormat);
+            case "Telerik.UI.Xaml.Controls.Input.RadCalendar.TimeFormat":
+                return new XamlMember(this, "TimeFormat", "String", get_45_RadCalendar_TimeFormat, set_45_RadCalendar_TimeFormat);
+            case "Telerik.UI.Xaml.Controls.Input.RadCalendar.MultiDayViewSettings":
+                return new XamlMember(this, "MultiDayViewSettings", "Telerik.UI.Xaml.Controls.Input.MultiDayViewSettings", get_46_RadCalendar_MultiDayViewSettings, set_46_RadCalendar_MultiDayViewSettings);
+            case "Telerik.UI.Xaml.Controls.Input.RadCalendar.HeaderVisibility":
+                return new XamlMember(this, "HeaderVisibility", "Windows.UI.Xaml.Visibility", get_47_RadCalendar_HeaderVisibility, set_47_RadCalendar_HeaderVisibility);
+            case "Telerik.UI.Xaml.Controls.Input.RadCalendar.NavigationControlBorderStyle":
+                return new XamlMember(this, "NavigationControlBorderStyle", "Windows.UI.Xaml.Style", get_48_RadCalendar_NavigationControlBorderStyle, set_48_RadCalendar_NavigationControlBorderStyle);
+            case "Telerik.UI.Xaml.Controls.Input.RadCalendar.SelectedDateRanges":
+                return new XamlMember(this, "SelectedDateRanges", "Telerik.UI.Xaml.Controls.Input.Calendar.CalendarDateRangeCollection", get_49_RadCalendar_SelectedDateRanges);
+            case "Telerik.UI.Xaml.Controls.Input.RadCalendar.CurrentDate":
+                return new XamlMember(this, "CurrentDate", "System.DateTime", get_50_RadCalendar_CurrentDate);
+            case "Telerik.UI.Xaml.Controls.RadControl.CurrentVisualState":
+                return new XamlMember(this, "CurrentVisualState", "String", get_51_RadControl_CurrentVisualState);
+            case "CalendarSelectionRange.MainPage.DataRange":
+                return new XamlMember(this, "DataRange", "System.Nullable`1<Telerik.UI.Xaml.Controls.Input.CalendarDateRange>", get_52_MainPage_DataRange, set_52_MainPage_DataRange);
+            case "Telerik.UI.Drawing.D2DTextStyle.Foreground":
+                return new XamlMember(this, "Foreground", "Telerik.UI.Drawing.D2DBrush", get_53_D2DTextStyle_Foreground, set_53_D2DTextStyle_Foreground);
+            case "Telerik.UI.Drawing.D2DTextStyle.FontWeight":
+                return new XamlMember(this, "FontWeight", "Telerik.UI.Drawing.FontWeightName", get_54_D2DTextStyle_FontWeight, set_54_D2DTextStyle_FontWeight);
+            case "Telerik.UI.Drawing.D2DTextStyle.FontSize":
+                return new XamlMember(this, "FontSize", "Double", get_55_D2DTextStyle_FontSize, set_55_D2DTextStyle_FontSize);
+            }
+            return null;
+        }
     }
 }

@@ -1,0 +1,102 @@
+using System;
+using System.Reflection;
+using CalendarSelectionRange;
+using Telerik.UI.Xaml.Controls.Input;
+using Windows.UI.Xaml.Markup;
+using Xunit;
+
+public class ProviderTests
+{
+    readonly App app = new App();
+
+    [Fact]
+    public void CalendarIsMadeAndItsSelectionModeSetFromText()
+    {
+        var calendarType = app.GetXamlType("Telerik.UI.Xaml.Controls.Input.RadCalendar");
+        var calendar = (RadCalendar)calendarType.ActivateInstance();
+        var selectionMode = calendarType.GetMember("SelectionMode");
+        selectionMode.SetValue(calendar, selectionMode.Type.CreateFromString("Multiple"));
+        Assert.Equal(CalendarSelectionMode.Multiple, calendar.SelectionMode);
+        Assert.Equal("Telerik.UI.Xaml.Controls.RadControl", calendarType.BaseType.FullName);
+        Assert.Equal("Windows.UI.Xaml.Controls.Control", calendarType.BaseType.BaseType.FullName);
+    }
+
+    [Fact]
+    public void PageIsMadeAndItsDataRangeWrittenAndRead()
+    {
+        var pageType = app.GetXamlType(typeof(MainPage));
+        Assert.Same(pageType, app.GetXamlType("CalendarSelectionRange.MainPage"));
+        var page = (MainPage)pageType.ActivateInstance();
+        var dataRange = pageType.GetMember("DataRange");
+        dataRange.SetValue(page, new CalendarDateRange());
+        Assert.NotNull(page.DataRange);
+        Assert.Equal(page.DataRange, dataRange.GetValue(page));
+    }
+
+    [Fact]
+    public void EveryTableTypeResolvesByNameAndByTypeWithItsBaseType()
+    {
+        var providerType = typeof(App).Assembly.GetType("CalendarSelectionRange.CalendarSelectionRange_XamlTypeInfo.XamlTypeInfoProvider");
+        var provider = Activator.CreateInstance(providerType);
+        var names = (string[])providerType.GetField("_typeNameTable", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(provider);
+        var types = (Type[])providerType.GetField("_typeTable", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(provider);
+        Assert.Equal(88, names.Length);
+        Assert.Equal(88, types.Length);
+        for (int i = 0; i < names.Length; i++)
+        {
+            var xamlType = app.GetXamlType(names[i]);
+            Assert.Equal(names[i], xamlType.FullName);
+            Assert.Equal(types[i], xamlType.UnderlyingType);
+            Assert.Same(xamlType, app.GetXamlType(types[i]));
+            IXamlType baseType;
+            try { baseType = xamlType.BaseType; }
+            catch (NotImplementedException) { continue; } // a framework type: the framework knows its base
+            Assert.True(baseType != null || names[i] == "System.Windows.Input.ICommand", names[i]);
+        }
+    }
+
+    [Fact]
+    public void UnknownNamesAndTypesGiveNullAndStubsAreNotConstructible()
+    {
+        Assert.Null(app.GetXamlType("Telerik.UI.Xaml.Controls.Input.RadCalendarView"));
+        Assert.Null(app.GetXamlType(typeof(ProviderTests)));
+        Assert.Null(app.GetXamlType(""));
+        Assert.Null(app.GetXamlType((string)null));
+        Assert.False(app.GetXamlType("System.DateTime").IsConstructible);
+    }
+
+    [Theory]
+    [InlineData("Telerik.UI.Xaml.Controls.Input.CalendarSelectionMode", "multiple", 2)]
+    [InlineData("Telerik.UI.Xaml.Controls.Input.CalendarSelectionMode", " 1 ", 1)]
+    [InlineData("Telerik.UI.Xaml.Controls.Primitives.GridLinesVisibility", "Horizontal, vertical", 3)]
+    [InlineData("Telerik.UI.Xaml.Controls.Primitives.RadialMenuAttachTriggers", "PointerPressed,4", 5)]
+    public void EnumTextTakesAnyCaseNumbersAndCommaJoinedValues(string typeName, string text, int expected)
+    {
+        var type = app.GetXamlType(typeName);
+        var value = type.CreateFromString(text);
+        Assert.IsType(type.UnderlyingType, value);
+        Assert.Equal(expected, Convert.ToInt32(value));
+    }
+
+    [Theory]
+    [InlineData("Telerik.UI.Xaml.Controls.Input.CalendarSelectionMode", "Several")]
+    [InlineData("Telerik.UI.Xaml.Controls.Input.CalendarSelectionMode", "Single,")]
+    [InlineData("System.DateTime", "2026-12-13")]
+    public void TextThatIsNoValueThrows(string typeName, string text)
+    {
+        Assert.Throws<ArgumentException>(() => app.GetXamlType(typeName).CreateFromString(text));
+    }
+
+    [Fact]
+    public void ReadOnlyMemberReadsTheObjectsOwnValueAndRefusesWrites()
+    {
+        var calendarType = app.GetXamlType(typeof(RadCalendar));
+        var calendar = new RadCalendar();
+        var commands = calendarType.GetMember("Commands");
+        Assert.True(commands.IsReadOnly);
+        Assert.Same(calendar.Commands, commands.GetValue(calendar));
+        Assert.Throws<InvalidOperationException>(() => commands.SetValue(calendar, null));
+        Assert.False(calendarType.GetMember("SelectionMode").IsReadOnly);
+        Assert.Null(calendarType.GetMember("CurrentVisualState"));
+    }
+}
