@@ -32,7 +32,11 @@ namespace Telerik.UI.Drawing
 {
     public class D2DResource : DependencyObject { }
     public class D2DBrush : D2DResource { }
-    public class D2DSolidColorBrush : D2DBrush { }
+    public class D2DSolidColorBrush : D2DBrush
+    {
+        public Windows.UI.Color Color { get; set; }
+    }
+
     public enum FontWeightName { Black, Bold, ExtraBlack, ExtraBold, ExtraLight, Light, Medium, Normal, SemiBold, SemiLight, Thin }
 
     public class D2DTextStyle : DependencyObject
@@ -40,9 +44,19 @@ namespace Telerik.UI.Drawing
         public D2DBrush Foreground { get; set; }
         public FontWeightName FontWeight { get; set; }
         public double FontSize { get; set; }
+        public string FontLocale { get; set; }
+        public string FontName { get; set; }
+        public TextAlignment TextAlignment { get; set; }
+        public Windows.UI.Text.FontStyle FontStyle { get; set; }
     }
 
-    public class D2DShapeStyle : DependencyObject { }
+    public class D2DShapeStyle : DependencyObject
+    {
+        public double StrokeThickness { get; set; }
+        public D2DBrush Stroke { get; set; }
+        public D2DBrush Foreground { get; set; }
+        public D2DBrush Fill { get; set; }
+    }
 }
 
 namespace Telerik.UI.Xaml.Controls
@@ -64,11 +78,51 @@ namespace Telerik.UI.Xaml.Controls.Primitives
     public class CommandCollection<T> : AttachableObjectCollection<T, ControlCommandBase<T>> { }
     public enum GridLinesVisibility { None, Horizontal, Vertical, Both }
     public enum RadialMenuAttachTriggers { None = 0, PointerPressed = 1, PointerOver = 2, Focused = 4, PressedOrFocused = PointerPressed | Focused }
-    public class RadRadialMenu : RadControl { }
-    public class RadialMenuItem : RadDependencyObject { }
+
+    public class RadRadialMenu : RadControl
+    {
+        public ObservableCollection<RadialMenuItem> Items { get; } = new ObservableCollection<RadialMenuItem>();
+        public bool ShowToolTip { get; set; }
+        public bool IsOpen { get; set; }
+        public double StartAngle { get; set; }
+        public double InnerNavigationRadiusFactor { get; set; }
+        public double InnerRadiusFactor { get; set; }
+        public double OuterRadiusFactor { get; set; }
+        public Style ContentMenuBackgroundStyle { get; set; }
+        public Style NavigationMenuBackgroundStyle { get; set; }
+        public RadialMenuCommandService CommandService { get; }
+        public CommandCollection<RadRadialMenu> Commands { get; } = new CommandCollection<RadRadialMenu>();
+        public FrameworkElement TargetElement { get; set; }
+    }
+
+    public class RadialMenuItem : RadDependencyObject
+    {
+        public ObservableCollection<RadialMenuItem> ChildItems { get; } = new ObservableCollection<RadialMenuItem>();
+        public RadialMenuItem ParentItem { get; }
+        public object ToolTipContent { get; set; }
+        public object CommandParameter { get; set; }
+        public object Header { get; set; }
+        public object IconContent { get; set; }
+        public bool IsEnabled { get; set; }
+        public bool IsSelected { get; set; }
+        public bool Selectable { get; set; }
+        public bool Deselectable { get; set; }
+        public System.Windows.Input.ICommand Command { get; set; }
+        public string GroupName { get; set; }
+        public Windows.UI.Xaml.Media.Brush ContentSectorBackground { get; set; }
+    }
+
     public class RadialMenuCommandService : CommandServiceBase<RadRadialMenu> { }
-    public class RadialMenuTriggerBehavior : AttachableObject<FrameworkElement> { }
-    public class BusyIndicatorAnimationAdapter : FrameworkElement { }
+
+    public class RadialMenuTriggerBehavior : AttachableObject<FrameworkElement>
+    {
+        public RadialMenuAttachTriggers AttachTriggers { get; set; }
+    }
+
+    public class BusyIndicatorAnimationAdapter : FrameworkElement
+    {
+        public Windows.UI.Xaml.Media.Animation.Storyboard Animation { get; set; }
+    }
 }
 
 namespace Telerik.UI.Xaml.Controls.Input
@@ -78,9 +132,22 @@ namespace Telerik.UI.Xaml.Controls.Input
     public enum CalendarSelectionMode { None, Single, Multiple }
     public enum CalendarDayNameFormat { AbbreviatedName, FullName, FirstLetter }
     public enum FontWeightName { Black, Bold, ExtraBlack, ExtraBold, ExtraLight, Light, Medium, Normal, SemiBold, SemiLight, Thin }
-    public class CalendarCellStyle : DependencyObject { }
     public class MultiDayViewSettings : RadDependencyObject { }
-    public class HighlightStyle : DependencyObject { }
+
+    public class CalendarCellStyle : DependencyObject
+    {
+        public Style ContentStyle { get; set; }
+        public Style DecorationStyle { get; set; }
+    }
+
+    public class HighlightStyle : DependencyObject
+    {
+        public Windows.UI.Xaml.Media.FontFamily FontFamily { get; set; }
+        public FontWeightName FontWeight { get; set; }
+        public Windows.UI.Text.FontStyle FontStyle { get; set; }
+        public Windows.UI.Xaml.Media.Brush Foreground { get; set; }
+        public double FontSize { get; set; }
+    }
 
     public class RadCalendar : Telerik.UI.Xaml.Controls.RadControl
     {
@@ -146,20 +213,56 @@ namespace Telerik.UI.Xaml.Controls.Input.Calendar
     public class CalendarDayNameCellStyleSelector { }
     public class CalendarWeekNumberCellStyleSelector { }
     public class CalendarDateRangeCollection { }
-    public class CalendarTimeRulerItemStyleSelector : Windows.UI.Xaml.Controls.StyleSelector { }
+
+    public class CalendarTimeRulerItemStyleSelector : Windows.UI.Xaml.Controls.StyleSelector
+    {
+        public Style VerticalLineStyle { get; set; }
+        public Style HorizontalLineStyle { get; set; }
+        public Style TimeLabelStyle { get; set; }
+    }
 }
 
 namespace Telerik.UI.Xaml.Controls.Chart
 {
     public enum ChartAnnotationLabelLocation { Left, Top, Right, Bottom, Inside }
-    public class ChartAnnotationLabelDefinition : DependencyObject { }
-    public class ChartPalette : DependencyObject { }
-    public class PaletteEntryCollection { }
+
+    public class ChartAnnotationLabelDefinition : DependencyObject
+    {
+        public string Format { get; set; }
+        public DataTemplate Template { get; set; }
+        public Style DefaultVisualStyle { get; set; }
+        public ChartAnnotationLabelLocation Location { get; set; }
+        public HorizontalAlignment HorizontalAlignment { get; set; }
+        public VerticalAlignment VerticalAlignment { get; set; }
+        public double HorizontalOffset { get; set; }
+        public double VerticalOffset { get; set; }
+    }
+
+    public class ChartPalette : DependencyObject
+    {
+        public string Name { get; set; }
+        public PaletteEntryCollection FillEntries { get; set; }
+        public PaletteEntryCollection SpecialFillEntries { get; set; }
+        public PaletteEntryCollection StrokeEntries { get; set; }
+        public PaletteEntryCollection SpecialStrokeEntries { get; set; }
+    }
+
+    public class PaletteEntryCollection
+    {
+        public System.Collections.Generic.List<Windows.UI.Xaml.Media.Brush> Brushes { get; } = new System.Collections.Generic.List<Windows.UI.Xaml.Media.Brush>();
+    }
 }
 
 namespace Telerik.UI.Xaml.Controls.Data.HexView
 {
-    public class HexLayoutDefinitionBase : DependencyObject { }
+    public class HexLayoutDefinitionBase : DependencyObject
+    {
+        public Windows.UI.Xaml.Controls.Orientation Orientation { get; set; }
+        public double ItemLength { get; set; }
+        public double ItemsSpacing { get; set; }
+        public double ViewPortExtension { get; set; }
+    }
+
     public class AngledHexLayoutDefinition : HexLayoutDefinitionBase { }
     public class FlatLooseHexLayoutDefinition : HexLayoutDefinitionBase { }
     public class FlatTightHexLayoutDefinition : HexLayoutDefinitionBase { }

@@ -2,6 +2,7 @@ using System;
 using System.Reflection;
 using CalendarSelectionRange;
 using Telerik.UI.Xaml.Controls.Input;
+using Telerik.UI.Xaml.Controls.Primitives;
 using Windows.UI.Xaml.Markup;
 using Xunit;
 
@@ -34,12 +35,32 @@ public class ProviderTests
     }
 
     [Fact]
-    public void EveryTableTypeResolvesByNameAndByTypeWithItsBaseType()
+    public void RadialMenuAndItsItemsFillThroughTheirContentProperties()
+    {
+        var menuType = app.GetXamlType("Telerik.UI.Xaml.Controls.Primitives.RadRadialMenu");
+        var itemType = app.GetXamlType("Telerik.UI.Xaml.Controls.Primitives.RadialMenuItem");
+        var menu = (RadRadialMenu)menuType.ActivateInstance();
+        var item = (RadialMenuItem)itemType.ActivateInstance();
+        var child = itemType.ActivateInstance();
+        Assert.Equal("Items", menuType.ContentProperty.Name);
+        menuType.ContentProperty.Type.AddToVector(menuType.ContentProperty.GetValue(menu), item);
+        itemType.ContentProperty.Type.AddToVector(itemType.ContentProperty.GetValue(item), child);
+        Assert.Same(item, Assert.Single(menu.Items));
+        Assert.Same(child, Assert.Single(item.ChildItems));
+    }
+
+    // The provider's own table, as CreateXamlType reads it.
+    static T TableOf<T>(string field)
     {
         var providerType = typeof(App).Assembly.GetType("CalendarSelectionRange.CalendarSelectionRange_XamlTypeInfo.XamlTypeInfoProvider");
-        var provider = Activator.CreateInstance(providerType);
-        var names = (string[])providerType.GetField("_typeNameTable", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(provider);
-        var types = (Type[])providerType.GetField("_typeTable", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(provider);
+        return (T)providerType.GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Activator.CreateInstance(providerType));
+    }
+
+    [Fact]
+    public void EveryTableTypeResolvesByNameAndByTypeWithItsBaseType()
+    {
+        var names = TableOf<string[]>("_typeNameTable");
+        var types = TableOf<Type[]>("_typeTable");
         Assert.Equal(88, names.Length);
         Assert.Equal(88, types.Length);
         for (int i = 0; i < names.Length; i++)
@@ -53,6 +74,29 @@ public class ProviderTests
             catch (NotImplementedException) { continue; } // a framework type: the framework knows its base
             Assert.True(baseType != null || names[i] == "System.Windows.Input.ICommand", names[i]);
         }
+    }
+
+    // Each property of the app's and the library's types is a member of its XAML type, of the same type and writability.
+    [Fact]
+    public void EveryMemberResolvesOnItsTypeAndReadsAndWrites()
+    {
+        int count = 0;
+        foreach (var type in TableOf<Type[]>("_typeTable"))
+        {
+            if (type.Namespace.StartsWith("System")) continue;
+            var instance = Activator.CreateInstance(type);
+            foreach (var property in type.GetProperties(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly))
+            {
+                var member = app.GetXamlType(type).GetMember(property.Name);
+                Assert.True(member != null, type + "." + property.Name);
+                Assert.Equal(property.Name, member.Name);
+                Assert.Equal(property.PropertyType, member.Type.UnderlyingType);
+                Assert.Equal(!property.CanWrite, member.IsReadOnly);
+                if (!member.IsReadOnly) member.SetValue(instance, member.GetValue(instance));
+                count++;
+            }
+        }
+        Assert.Equal(122, count);
     }
 
     [Fact]
