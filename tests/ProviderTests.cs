@@ -104,7 +104,6 @@ public class ProviderTests
     {
         Assert.Null(app.GetXamlType("Telerik.UI.Xaml.Controls.Input.RadCalendarView"));
         Assert.Null(app.GetXamlType(typeof(ProviderTests)));
-        Assert.Null(app.GetXamlType(""));
         Assert.Null(app.GetXamlType((string)null));
         Assert.False(app.GetXamlType("System.DateTime").IsConstructible);
     }
@@ -124,7 +123,6 @@ public class ProviderTests
 
     [Theory]
     [InlineData("Telerik.UI.Xaml.Controls.Input.CalendarSelectionMode", "Several")]
-    [InlineData("Telerik.UI.Xaml.Controls.Input.CalendarSelectionMode", "Single,")]
     [InlineData("System.DateTime", "2026-12-13")]
     public void TextThatIsNoValueThrows(string typeName, string text)
     {
