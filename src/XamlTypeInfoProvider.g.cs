@@ -1,10 +1,5 @@
 using System;
-using System.CodeDom.Compiler;
-using System.Collections.Concurrent;
-using System.Linq.Expressions;
-using Windows.UI.Xaml;
 using Windows.UI.Xaml.Markup;
-using Windows.UI.Xaml.Data;
 
 namespace CalendarSelectionRange.CalendarSelectionRange_XamlTypeInfo
 {

@@ -31,11 +31,6 @@ namespace Windows.UI.Xaml.Controls
     public enum Orientation { }
 }
 
-namespace Windows.UI.Xaml.Data
-{
-    public sealed class BindableAttribute : System.Attribute { }
-}
-
 namespace Windows.UI.Xaml.Markup
 {
     public interface IXamlMetadataProvider
