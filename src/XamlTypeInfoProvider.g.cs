@@ -7,49 +7,49 @@ namespace CalendarSelectionRange.CalendarSelectionRange_XamlTypeInfo
     {
         private IXamlType CheckOtherMetadataProvidersForName(string typeName)
         {
-            IXamlType type = null;
+            IXamlType xamlType = null;
             // keep a reference to a possible non-constructible type
             IXamlType nonConstructibleType = null;
             // check with every extra metadata provider
             foreach (IXamlMetadataProvider provider in OtherProviders)
             {
-                type = provider.GetXamlType(typeName);
-                if (type != null)
+                xamlType = provider.GetXamlType(typeName);
+                if (xamlType != null)
                 {
                     // return a constructible type
                     // or save the type in case is needed by another provider
-                    if (type.IsConstructible)
+                    if (xamlType.IsConstructible)
                     {
-                        return type;
+                        return xamlType;
                     }
-                    nonConstructibleType = type;
+                    nonConstructibleType = xamlType;
                 }
             }
-            // return a type either: null or the first non-constructible type
+            // return a type either: null or the last non-constructible type
             return nonConstructibleType;
         }
 
         private IXamlType CheckOtherMetadataProvidersForType(Type type)
         {
-            IXamlType typeByType = null;
+            IXamlType xamlType = null;
             // keep a reference to a possible non-constructible type
             IXamlType nonConstructibleType = null;
             // check with every extra metadata provider
             foreach (IXamlMetadataProvider provider in OtherProviders)
             {
-                typeByType = provider.GetXamlType(type);
-                if (typeByType != null)
+                xamlType = provider.GetXamlType(type);
+                if (xamlType != null)
                 {
                     // return a constructible type
                     // or save the type in case is needed by another provider
-                    if (typeByType.IsConstructible)
+                    if (xamlType.IsConstructible)
                     {
-                        return typeByType;
+                        return xamlType;
                     }
-                    nonConstructibleType = typeByType;
+                    nonConstructibleType = xamlType;
                 }
             }
-            // return a type either: null or the first non-constructible type
+            // return a type either: null or the last non-constructible type
             return nonConstructibleType;
         }
 
