@@ -343,7 +343,7 @@ namespace CalendarSelectionRange.CalendarSelectionRange_XamlTypeInfo
         void set_27_RadCalendar_HeaderContent(object instance, object Value)
         {
             var that = (global::Telerik.UI.Xaml.Controls.Input.RadCalendar)instance;
-            that.HeaderContent = (global::System.Object)Value;
+            that.HeaderContent = Value;
         }
 
         object get_28_RadCalendar_CellStateSelector(object instance)
@@ -1172,7 +1172,7 @@ namespace CalendarSelectionRange.CalendarSelectionRange_XamlTypeInfo
         void set_106_RadialMenuItem_ToolTipContent(object instance, object Value)
         {
             var that = (global::Telerik.UI.Xaml.Controls.Primitives.RadialMenuItem)instance;
-            that.ToolTipContent = (global::System.Object)Value;
+            that.ToolTipContent = Value;
         }
 
         object get_107_RadialMenuItem_CommandParameter(object instance)
@@ -1183,7 +1183,7 @@ namespace CalendarSelectionRange.CalendarSelectionRange_XamlTypeInfo
         void set_107_RadialMenuItem_CommandParameter(object instance, object Value)
         {
             var that = (global::Telerik.UI.Xaml.Controls.Primitives.RadialMenuItem)instance;
-            that.CommandParameter = (global::System.Object)Value;
+            that.CommandParameter = Value;
         }
 
         object get_108_RadialMenuItem_IsEnabled(object instance)
@@ -1266,7 +1266,7 @@ namespace CalendarSelectionRange.CalendarSelectionRange_XamlTypeInfo
         void set_115_RadialMenuItem_Header(object instance, object Value)
         {
             var that = (global::Telerik.UI.Xaml.Controls.Primitives.RadialMenuItem)instance;
-            that.Header = (global::System.Object)Value;
+            that.Header = Value;
         }
 
         object get_116_RadialMenuItem_IconContent(object instance)
@@ -1277,7 +1277,7 @@ namespace CalendarSelectionRange.CalendarSelectionRange_XamlTypeInfo
         void set_116_RadialMenuItem_IconContent(object instance, object Value)
         {
             var that = (global::Telerik.UI.Xaml.Controls.Primitives.RadialMenuItem)instance;
-            that.IconContent = (global::System.Object)Value;
+            that.IconContent = Value;
         }
 
         object get_117_RadialMenuItem_ContentSectorBackground(object instance)
