@@ -1189,20 +1189,13 @@ namespace CalendarSelectionRange.CalendarSelectionRange_XamlTypeInfo
                 if (object.ReferenceEquals(_otherProviders, null))
                 {
                     global::System.Collections.Generic.List<global::Windows.UI.Xaml.Markup.IXamlMetadataProvider> otherProviders = new global::System.Collections.Generic.List<global::Windows.UI.Xaml.Markup.IXamlMetadataProvider>();
-                    global::Windows.UI.Xaml.Markup.IXamlMetadataProvider xmlns0 = new global::Telerik.UI.Xaml.Controls.Chart.Chart_UWP_XamlTypeInfo.XamlMetaDataProvider();
-                    otherProviders.Add(xmlns0);
-                    global::Windows.UI.Xaml.Markup.IXamlMetadataProvider xmlns1 = new global::Telerik.UI.Xaml.Controls.Data.DataControls_UWP_XamlTypeInfo.XamlMetaDataProvider();
-                    otherProviders.Add(xmlns1);
-                    global::Windows.UI.Xaml.Markup.IXamlMetadataProvider xmlns2 = new global::Telerik.UI.Xaml.Controls.DataVisualization.DataVisualization_UWP_XamlTypeInfo.XamlMetaDataProvider();
-                    otherProviders.Add(xmlns2);
-                    global::Windows.UI.Xaml.Markup.IXamlMetadataProvider xmlns3 = new global::Telerik.UI.Xaml.Controls.Grid.Grid_UWP_XamlTypeInfo.XamlMetaDataProvider();
-                    otherProviders.Add(xmlns3);
-                    global::Windows.UI.Xaml.Markup.IXamlMetadataProvider xmlns4 = new global::Telerik.UI.Xaml.Controls.Input.Input_UWP_XamlTypeInfo.XamlMetaDataProvider();
-                    otherProviders.Add(xmlns4);
-                    global::Windows.UI.Xaml.Markup.IXamlMetadataProvider xmlns5 = new global::Telerik.UI.Xaml.Controls.Map.Map_UWP_XamlTypeInfo.XamlMetaDataProvider();
-                    otherProviders.Add(xmlns5);
-                    global::Windows.UI.Xaml.Markup.IXamlMetadataProvider xmlns6 = new global::Telerik.UI.Xaml.Controls.Primitives.Primitives_UWP_XamlTypeInfo.XamlMetaDataProvider();
-                    otherProviders.Add(xmlns6);
+                    otherProviders.Add(new global::Telerik.UI.Xaml.Controls.Chart.Chart_UWP_XamlTypeInfo.XamlMetaDataProvider());
+                    otherProviders.Add(new global::Telerik.UI.Xaml.Controls.Data.DataControls_UWP_XamlTypeInfo.XamlMetaDataProvider());
+                    otherProviders.Add(new global::Telerik.UI.Xaml.Controls.DataVisualization.DataVisualization_UWP_XamlTypeInfo.XamlMetaDataProvider());
+                    otherProviders.Add(new global::Telerik.UI.Xaml.Controls.Grid.Grid_UWP_XamlTypeInfo.XamlMetaDataProvider());
+                    otherProviders.Add(new global::Telerik.UI.Xaml.Controls.Input.Input_UWP_XamlTypeInfo.XamlMetaDataProvider());
+                    otherProviders.Add(new global::Telerik.UI.Xaml.Controls.Map.Map_UWP_XamlTypeInfo.XamlMetaDataProvider());
+                    otherProviders.Add(new global::Telerik.UI.Xaml.Controls.Primitives.Primitives_UWP_XamlTypeInfo.XamlMetaDataProvider());
                     _otherProviders = otherProviders;
                 }
                 return _otherProviders;
