@@ -90,10 +90,10 @@ class Program
     // Text through the member type's CreateFromString; the framework's own types are converted here.
     static object FromText(IXamlType type, string text)
     {
-        var u = type.UnderlyingType;
-        if (u == typeof(string) || u == typeof(object)) return text;
-        if (u == typeof(bool) || u == typeof(double) || u == typeof(DateTime)) return Convert.ChangeType(text, u, CultureInfo.InvariantCulture);
+        var underlyingType = type.UnderlyingType;
+        if (underlyingType == typeof(string) || underlyingType == typeof(object)) return text;
+        if (underlyingType == typeof(bool) || underlyingType == typeof(double) || underlyingType == typeof(DateTime)) return Convert.ChangeType(text, underlyingType, CultureInfo.InvariantCulture);
         try { return type.CreateFromString(text); }
-        catch (NotImplementedException) when (u.IsEnum) { return Enum.Parse(u, text, true); }
+        catch (NotImplementedException) when (underlyingType.IsEnum) { return Enum.Parse(underlyingType, text, true); }
     }
 }
